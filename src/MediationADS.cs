@@ -14,9 +14,7 @@ public class MediationADS : MonoBehaviour {
 		manager = AdsManager.SharedObject ();
 		manager.admobBannerID = "YOUR_ADMOB_BANNER_ID";
 		manager.showBannerAtTop = true;
-		// An empty interstitial ID is passed to the manager before Initialize, so AdMob
-		// interstitials get no unit ID.
-		manager.admobIntertitialID = "";
+		manager.admobIntertitialID = "YOUR_ADMOB_INTERSTITIAL_ID";
 		manager.DisableLogger ();
 		// Initialize runs last so it sees the IDs, banner position and logger setting assigned
 		// above.
